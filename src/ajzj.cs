@@ -73,14 +73,14 @@ namespace docuManage
 		private System.ComponentModel.IContainer components = null;
 
 
-		public ajzj(string a)
+		public ajzj(string id)
 		{
 			//
 			// Required for Windows Form Designer support
 			//
 
 			InitializeComponent();
-			id=a;
+			this.id=id;
 		}
 		protected void initCbb()
 		{
